@@ -58,9 +58,10 @@ namespace FastCopy
 
                         var t = new Thread(new ThreadStart(() =>
                         {
-                            // Codes are split only on CRLF. A blank line becomes an empty code
-                            // that matches no folder but still counts in the progress total.
-                            string[] list = text.Split(new string[] { "\r\n" },StringSplitOptions.None);
+                            // Codes are split only on the platform's line break (CRLF on Windows). A
+                            // blank line becomes an empty code that matches no folder but still
+                            // counts in the progress total.
+                            string[] list = text.Split(new string[] { Environment.NewLine },StringSplitOptions.None);
                             try
                             {
                                 foreach (string barcode in list)

@@ -70,14 +70,14 @@ namespace FastCopy
                         // IsBackground lets the process exit without waiting for it.
                         new Thread(() =>
                         {
-                            // Lines are split on CRLF with empty entries kept, so a blank line
-                            // still holds its place and line i of each box stays paired with line
-                            // i of the other.
-                            string[] list = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                            // Lines are split on the platform's line break (CRLF on Windows) with
+                            // empty entries kept, so a blank line still holds its place and line i
+                            // of each box stays paired with line i of the other.
+                            string[] list = text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
 
 
                             int num = list.Length;
-                            string[] newNameArr = this.text_RenameList.Text.Trim().Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                            string[] newNameArr = this.text_RenameList.Text.Trim().Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
                             // Only complete pairs are processed: with 5 folder names and 3 new
                             // names, num is 3 and the last two folders are not handled.
                             if (newNameArr.Length < list.Length) num = newNameArr.Length;
@@ -166,7 +166,7 @@ namespace FastCopy
 
             ProcessStartInfo startInfo = new ProcessStartInfo();
             // The relative path is resolved against the process's current working directory.
-            startInfo.FileName = @"FastCopy\InsertBracketAndWords.exe";
+            startInfo.FileName = Path.GetFullPath(Path.Combine("FastCopy", "InsertBracketAndWords.exe"));
             // The arguments are the -o switch, the parent folder, the old name and the new name,
             // each quoted separately.
             startInfo.Arguments = " -o  " + QuoteArgument(sourceRoot) + " " + QuoteArgument(origalFolderName) + " " + QuoteArgument(newFolderName) + " ";

@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The forms share one display and the program's folder: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FastCopy.Tests
+{
+    /// <summary>
+    /// Drives a shown form as a user would: reads its controls and clicks its buttons, and closes the
+    /// MessageBox that a worker thread ends with.
+    /// </summary>
+    static class Ui
+    {
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Pumps the form's messages until done holds.</summary>
+        public static void PumpUntil(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.Elapsed > TimeSpan.FromSeconds(30)) throw new TimeoutException();
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Clicks, waits for the MessageBox that the worker thread ends with, and closes it.</summary>
+        public static void ClickAndCloseMessage(Form form, string handler)
+        {
+            Click(form, handler);
+            Form box = null;
+            PumpUntil(() => (box = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null);
+            box.Invoke(new Action(box.Close));
+            PumpUntil(() => !box.Visible);
+        }
+
+        /// <summary>Lines as a multiline TextBox holds them typed one a line.</summary>
+        public static string Lines(params string[] lines)
+        {
+            return string.Join(Environment.NewLine, lines);
+        }
+
+        public static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "fastcopy-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        public static void Touch(string dir, params string[] files)
+        {
+            Directory.CreateDirectory(dir);
+            foreach (string file in files) File.WriteAllText(Path.Combine(dir, file), file);
+        }
+    }
+}
