@@ -7,7 +7,7 @@ namespace FastCopy.Tests
 {
     public class CopyTests
     {
-        static FastCopyFrm Start(string source, string target)
+        internal static FastCopyFrm Start(string source, string target)
         {
             var form = new FastCopyFrm();
             form.Show();
@@ -16,10 +16,18 @@ namespace FastCopy.Tests
             return form;
         }
 
-        static void Copy(FastCopyFrm form, string codes)
+        internal static void Copy(FastCopyFrm form, string codes)
         {
             Ui.Get<TextBox>(form, "text_list").Text = codes;
             Ui.ClickAndCloseMessage(form, "btn_search_Click");
+        }
+
+        /// <summary>A source with the folders P1 to P6, one more than the cap without a licence.</summary>
+        internal static string SixFolders()
+        {
+            string source = Ui.TempDir();
+            for (int i = 1; i <= 6; i++) Ui.Touch(Path.Combine(source, "P" + i), i + ".txt");
+            return source;
         }
 
         [Fact]
@@ -47,8 +55,7 @@ namespace FastCopy.Tests
         public void Without_licence_a_sixth_code_copies_nothing_until_Clear()
         {
             File.Delete(FilesHelper.GetFilesPath() + "\\" + MachineCode.GetMachineCode() + ".xml");
-            string source = Ui.TempDir(), target = Ui.TempDir();
-            for (int i = 1; i <= 6; i++) Ui.Touch(Path.Combine(source, "P" + i), i + ".txt");
+            string source = SixFolders(), target = Ui.TempDir();
             using (var form = Start(source, target))
             {
                 Copy(form, Ui.Lines("P1", "P2", "P3", "P4", "P5", "P6"));

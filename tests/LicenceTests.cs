@@ -25,16 +25,11 @@ namespace FastCopy.Tests
                 Assert.Equal("not a licence", File.ReadAllText(file));
             }
 
-            string source = Ui.TempDir(), target = Ui.TempDir();
-            for (int i = 1; i <= 6; i++) Ui.Touch(Path.Combine(source, "P" + i), i + ".txt");
-            using (var form = new FastCopyFrm())
+            string target = Ui.TempDir();
+            using (var form = CopyTests.Start(CopyTests.SixFolders(), target))
             {
-                form.Show();
                 Assert.Equal("not a licence", Ui.Get<string>(form, "licenceStr"));
-                Ui.Get<TextBox>(form, "text_sourceRoot").Text = source;
-                Ui.Get<TextBox>(form, "text_targetRoot").Text = target;
-                Ui.Get<TextBox>(form, "text_list").Text = Ui.Lines("P1", "P2", "P3", "P4", "P5", "P6");
-                Ui.ClickAndCloseMessage(form, "btn_search_Click");
+                CopyTests.Copy(form, Ui.Lines("P1", "P2", "P3", "P4", "P5", "P6"));
 
                 Assert.False(Directory.Exists(Path.Combine(target, "P6")));
                 Assert.Equal("已复制数量:5/6", Ui.Get<Label>(form, "label_tip").Text);
