@@ -1,6 +1,5 @@
 using System.IO;
 using System.Windows.Forms;
-using Util.Ext;
 using Xunit;
 
 namespace FastCopy.Tests
@@ -54,7 +53,7 @@ namespace FastCopy.Tests
         [Fact]
         public void Without_licence_a_sixth_code_copies_nothing_until_Clear()
         {
-            File.Delete(FilesHelper.GetFilesPath() + "\\" + MachineCode.GetMachineCode() + ".xml");
+            File.Delete(LicenceTests.LicenceFile());
             string source = SixFolders(), target = Ui.TempDir();
             using (var form = Start(source, target))
             {

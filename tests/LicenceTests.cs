@@ -7,11 +7,17 @@ namespace FastCopy.Tests
 {
     public class LicenceTests
     {
+        /// <summary>Where the register dialog saves the licence and FastCopyFrm_Load reads it.</summary>
+        internal static string LicenceFile()
+        {
+            return FilesHelper.GetFilesPath() + "\\" + MachineCode.GetMachineCode() + ".xml";
+        }
+
         [Fact]
         public void Register_saves_the_file_that_the_next_start_reads_and_a_wrong_licence_keeps_the_cap()
         {
             string code = MachineCode.GetMachineCode();
-            string file = FilesHelper.GetFilesPath() + "\\" + code + ".xml";
+            string file = LicenceFile();
             File.Delete(file);
             using (var dialog = new LicenceRegisterFrm())
             {
