@@ -19,6 +19,8 @@ namespace FastCopy.Tests
         {
             Ui.Get<TextBox>(form, "text_list").Text = codes;
             Ui.ClickAndCloseMessage(form, "btn_search_Click");
+            // The worker's last step, once something was copied; the form must outlive it.
+            Ui.PumpUntil(() => Ui.Get<Button>(form, "btn_rename").Visible);
         }
 
         /// <summary>A source with the folders P1 to P6, one more than the cap without a licence.</summary>
@@ -39,7 +41,6 @@ namespace FastCopy.Tests
             using (var form = Start(source, target))
             {
                 Copy(form, Ui.Lines("B1", "none", "B2"));
-                Ui.PumpUntil(() => Ui.Get<Button>(form, "btn_rename").Visible);
 
                 Assert.True(File.Exists(Path.Combine(target, "A", "B1", "1.txt")));
                 Assert.True(File.Exists(Path.Combine(target, "A", "B1", "2.txt")));

@@ -28,26 +28,31 @@ namespace FastCopy.Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        /// <summary>Pumps the form's messages until done holds.</summary>
-        public static void PumpUntil(Func<bool> done)
+        /// <summary>Waits until done holds, pumping this thread's messages unless told not to.</summary>
+        public static void PumpUntil(Func<bool> done, bool pump = true)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
             {
                 if (watch.Elapsed > TimeSpan.FromSeconds(30)) throw new TimeoutException();
-                Application.DoEvents();
+                if (pump) Application.DoEvents();
                 Thread.Sleep(10);
             }
         }
 
-        /// <summary>Clicks, waits for the MessageBox that the worker thread ends with, and closes it.</summary>
+        /// <summary>
+        /// Clicks, waits for the MessageBox that the worker thread ends with, and closes it. The worker
+        /// hides pictureBox_tip just before it; Mono's forms and GDI+ are not safe to use from two
+        /// threads at once, so this thread stops pumping while the box is up.
+        /// </summary>
         public static void ClickAndCloseMessage(Form form, string handler)
         {
             Click(form, handler);
+            PumpUntil(() => !Get<PictureBox>(form, "pictureBox_tip").Visible);
             Form box = null;
-            PumpUntil(() => (box = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null);
+            PumpUntil(() => (box = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, false);
             box.Invoke(new Action(box.Close));
-            PumpUntil(() => !box.Visible);
+            PumpUntil(() => !box.Visible, false);
         }
 
         /// <summary>Lines as a multiline TextBox holds them typed one a line.</summary>
