@@ -91,9 +91,12 @@ namespace FastCopy
                                 MessageBox.Show("访问权限不够！");
                             }
 
-                            this.pictureBox_tip.Visible = false;
-                            btn_search.Enabled = true;
-                            btn_search.BackColor = System.Drawing.Color.DarkGoldenrod;
+                            this.Invoke(new Action(() =>
+                            {
+                                this.pictureBox_tip.Visible = false;
+                                btn_search.Enabled = true;
+                                btn_search.BackColor = System.Drawing.Color.DarkGoldenrod;
+                            }));
 
                             MessageBox.Show("复制完成！");
                             // Because finishNum carries over from earlier runs, rename can be
@@ -143,7 +146,7 @@ namespace FastCopy
                     // With the default overwrite of true, existing target files are replaced.
                     File.Copy(file, destFileName, overwrite);
 
-                    this.text_log.AppendText(file + "\r\n");
+                    this.Invoke(new Action(() => this.text_log.AppendText(file + "\r\n")));
                 }
                 // This adds one per matched folder, however many files it held.
                 finishNum++;

@@ -104,9 +104,12 @@ namespace FastCopy
 
 
 
-                             pictureBox_tip.Visible = false;
-                            btn_Rename.Enabled = true;
-                            btn_Rename.BackColor = Color.DarkGoldenrod;
+                            Invoke(new Action(() =>
+                            {
+                                pictureBox_tip.Visible = false;
+                                btn_Rename.Enabled = true;
+                                btn_Rename.BackColor = Color.DarkGoldenrod;
+                            }));
                             MessageBox.Show("操作完成");
 
                         }) { IsBackground = true }.Start();
@@ -142,16 +145,16 @@ namespace FastCopy
                         // the loop moves on; the foreach still runs over the listing taken before
                         // the rename.
                         RenameAction(sourceRoot, origalFolderName, newFolderName);
-                        this.text_log.AppendText(info + " -> " + newFolderName + "\r\n");
+                        Invoke(new Action(() => this.text_log.AppendText(info + " -> " + newFolderName + "\r\n")));
 
                     }
                     else if (newFolderName == "")
                     {
-                        this.text_log.AppendText(info + " 删除: Success\r\n");
+                        Invoke(new Action(() => this.text_log.AppendText(info + " 删除: Success\r\n")));
                     }
                     else
                     {
-                        this.text_log.AppendText(info + " 重命名失败: " + newFolderName + " 已存在\r\n");
+                        Invoke(new Action(() => this.text_log.AppendText(info + " 重命名失败: " + newFolderName + " 已存在\r\n")));
                     }
                 }
                 else
