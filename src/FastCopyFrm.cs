@@ -90,6 +90,10 @@ namespace FastCopy
                             {
                                 MessageBox.Show("访问权限不够！");
                             }
+                            catch (IOException ex)
+                            {
+                                MessageBox.Show(ex.Message);
+                            }
 
                             this.Invoke(new Action(() =>
                             {

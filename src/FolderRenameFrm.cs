@@ -91,6 +91,7 @@ namespace FastCopy
                                 for (int i = 0; i < num; i++)
                                 {
                                     RenameDirectory(sourceRoot, null, list[i].Trim(), newNameArr[i].Trim().Trim(), true);
+                                    finishNum = i + 1;
                                     Invoke(new Action(()=> {
                                         this.label_tip.Text = "处理完成: " + finishNum.ToString() + "/" + list.Length.ToString();
                                     }));
@@ -100,6 +101,14 @@ namespace FastCopy
                             catch (UnauthorizedAccessException)
                             {
                                 MessageBox.Show("访问被拒绝");
+                            }
+                            catch (IOException ex)
+                            {
+                                MessageBox.Show(ex.Message);
+                            }
+                            catch (Win32Exception ex)
+                            {
+                                MessageBox.Show(ex.Message);
                             }
 
 

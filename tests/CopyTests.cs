@@ -75,6 +75,18 @@ namespace FastCopy.Tests
         }
 
         [Fact]
+        public void A_missing_source_is_reported_and_the_copy_button_comes_back()
+        {
+            using (var form = Start(Path.Combine(Ui.TempDir(), "gone"), Ui.TempDir()))
+            {
+                Ui.Get<TextBox>(form, "text_list").Text = "B1";
+                Ui.ClickAndCloseMessage(form, "btn_search_Click", true);
+
+                Assert.True(Ui.Get<Button>(form, "btn_search").Enabled);
+            }
+        }
+
+        [Fact]
         public void An_empty_list_or_the_same_folder_twice_does_nothing()
         {
             string source = Ui.TempDir();

@@ -31,5 +31,26 @@ namespace FastCopy.Tests
                 Assert.Contains("old2 重命名失败: new2 已存在", log);
             }
         }
+
+        [Fact]
+        public void A_missing_root_or_tool_is_reported_and_the_rename_button_comes_back()
+        {
+            string root = Ui.TempDir();
+            Ui.Touch(Path.Combine(root, "old"));
+            // No tool under the working directory first, then a root that is gone.
+            foreach (var run in new[] { new[] { root, root }, new[] { Path.Combine(root, "gone"), AppDomain.CurrentDomain.BaseDirectory } })
+            {
+                Environment.CurrentDirectory = run[1];
+                using (var form = new FolderRenameFrm(new StrHelper() { folderPath = run[0], sourceList = "old" }))
+                {
+                    form.Show();
+                    Ui.Get<TextBox>(form, "text_RenameList").Text = "new";
+                    Ui.ClickAndCloseMessage(form, "btn_Rename_Click", true);
+
+                    Assert.True(Ui.Get<Button>(form, "btn_Rename").Enabled);
+                    Assert.True(Directory.Exists(Path.Combine(root, "old")));
+                }
+            }
+        }
     }
 }

@@ -43,12 +43,19 @@ namespace FastCopy.Tests
         /// <summary>
         /// Clicks, waits for the MessageBox that the worker thread ends with, and closes it. The worker
         /// hides pictureBox_tip just before it; Mono's forms and GDI+ are not safe to use from two
-        /// threads at once, so this thread stops pumping while the box is up.
+        /// threads at once, so this thread stops pumping while the box is up. An error box, when one is
+        /// expected, comes first, before the worker touches the form.
         /// </summary>
-        public static void ClickAndCloseMessage(Form form, string handler)
+        public static void ClickAndCloseMessage(Form form, string handler, bool error = false)
         {
             Click(form, handler);
+            if (error) CloseMessage();
             PumpUntil(() => !Get<PictureBox>(form, "pictureBox_tip").Visible);
+            CloseMessage();
+        }
+
+        static void CloseMessage()
+        {
             Form box = null;
             PumpUntil(() => (box = Application.OpenForms.Cast<Form>().ToArray().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null, false);
             box.Invoke(new Action(box.Close));
