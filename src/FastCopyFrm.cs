@@ -120,7 +120,7 @@ namespace FastCopy
                 }
 
             }
-            catch (UnauthorizedAccessException ae)
+            catch (UnauthorizedAccessException)
             {
                 MessageBox.Show("访问权限不够！");
             }
@@ -255,8 +255,8 @@ namespace FastCopy
 
         private void btn_register_Click(object sender, EventArgs e)
         {
-            LicenceRegisterFrm fastRenameFrm = new LicenceRegisterFrm();
-            fastRenameFrm.ShowDialog();
+            LicenceRegisterFrm licenceRegisterFrm = new LicenceRegisterFrm();
+            licenceRegisterFrm.ShowDialog();
         }
 
         private void btn_rename_Click(object sender, EventArgs e)
