@@ -157,8 +157,7 @@ namespace FastCopy
             }
             else
             {
-                var dires = Directory.GetDirectories(sourceRoot);
-                foreach (var item in dires)
+                foreach (var item in Directory.GetDirectories(sourceRoot))
                 {
                     string dirName = Path.GetFileName(item);
                     string destDirName = Path.Combine(destRoot, dirName);
@@ -191,8 +190,7 @@ namespace FastCopy
                 dialog.ShowNewFolderButton = false;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string foldPath = dialog.SelectedPath;
-                    text_sourceRoot.Text = foldPath;
+                    text_sourceRoot.Text = dialog.SelectedPath;
                 }
             }
         }
@@ -206,8 +204,7 @@ namespace FastCopy
                 dialog.ShowNewFolderButton = true;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string foldPath = dialog.SelectedPath;
-                    text_targetRoot.Text = foldPath;
+                    text_targetRoot.Text = dialog.SelectedPath;
                 }
             }
         }

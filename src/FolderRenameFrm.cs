@@ -41,9 +41,7 @@ namespace FastCopy
                 folderBrowserDialog.ShowNewFolderButton = false;
                 if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string selectedPath = folderBrowserDialog.SelectedPath;
-
-                    this.text_path.Text = selectedPath;
+                    this.text_path.Text = folderBrowserDialog.SelectedPath;
                 }
             }
         }
@@ -90,7 +88,7 @@ namespace FastCopy
                                 // attempted.
                                 for (int i = 0; i < num; i++)
                                 {
-                                    RenameDirectory(sourceRoot, null, list[i].Trim(), newNameArr[i].Trim().Trim(), true);
+                                    RenameDirectory(sourceRoot, null, list[i].Trim(), newNameArr[i].Trim(), true);
                                     finishNum = i + 1;
                                     Invoke(new Action(()=> {
                                         this.label_tip.Text = "处理完成: " + finishNum.ToString() + "/" + list.Length.ToString();
