@@ -37,7 +37,7 @@ namespace FastCopy
             using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
             {
                 folderBrowserDialog.Description = "请选择目标文件夹";
-                folderBrowserDialog.SelectedPath = System.Environment.GetFolderPath(Environment.SpecialFolder.MyComputer);
+                folderBrowserDialog.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.MyComputer);
                 folderBrowserDialog.ShowNewFolderButton = false;
                 if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -136,10 +136,10 @@ namespace FastCopy
         /// </summary>
         public void RenameDirectory(string sourceRoot, string directoryName, string origalFolderName, string newFolderName, bool overwrite = true)
         {
-            foreach (var directory in System.IO.Directory.GetDirectories(sourceRoot))
+            foreach (var directory in Directory.GetDirectories(sourceRoot))
             {
-                var info = System.IO.Path.GetFileName(directory);
-                if (info == origalFolderName)
+                var dirName = Path.GetFileName(directory);
+                if (dirName == origalFolderName)
                 {
 
                     // The target is built in the same parent folder as the match, so the check
@@ -152,21 +152,21 @@ namespace FastCopy
                         // the loop moves on; the foreach still runs over the listing taken before
                         // the rename.
                         RenameAction(sourceRoot, origalFolderName, newFolderName);
-                        Invoke(new Action(() => this.text_log.AppendText(info + " -> " + newFolderName + "\r\n")));
+                        Invoke(new Action(() => this.text_log.AppendText(dirName + " -> " + newFolderName + "\r\n")));
 
                     }
                     else if (newFolderName == "")
                     {
-                        Invoke(new Action(() => this.text_log.AppendText(info + " 删除: Success\r\n")));
+                        Invoke(new Action(() => this.text_log.AppendText(dirName + " 删除: Success\r\n")));
                     }
                     else
                     {
-                        Invoke(new Action(() => this.text_log.AppendText(info + " 重命名失败: " + newFolderName + " 已存在\r\n")));
+                        Invoke(new Action(() => this.text_log.AppendText(dirName + " 重命名失败: " + newFolderName + " 已存在\r\n")));
                     }
                 }
                 else
                 {
-                    RenameDirectory(directory, info, origalFolderName, newFolderName, overwrite);
+                    RenameDirectory(directory, dirName, origalFolderName, newFolderName, overwrite);
                 }
             }
         }
